@@ -279,14 +279,14 @@ namespace TorlafenPaymentService {
 
     [XmlType(Namespace="")]
     public class abstractResponse {
-        [XmlAttribute] public int errorCode { get; set; }
-        [XmlAttribute] public string errorMessage { get; set; }
+        [XmlAttribute] public int errorCode;
+        [XmlAttribute] public string errorMessage;
     }
 
     [XmlType(Namespace="")]
     public class abstractServiceResponse {
-        [XmlAttribute] public string errorCode { get; set; }
-        [XmlAttribute] public string errorMessage { get; set; }
+        [XmlAttribute] public string errorCode;
+        [XmlAttribute] public string errorMessage;
     }
 
     [XmlType(Namespace="")]
@@ -295,49 +295,49 @@ namespace TorlafenPaymentService {
 
     [XmlType(Namespace="")]
     public class registerOrderResponse : abstractResponse {
-        public string formUrl { get; set; }
-        [XmlAttribute] public string orderId { get; set; }
+        public string formUrl;
+        [XmlAttribute] public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class orderStatusResponse : abstractResponse {
-        [XmlAttribute] public int orderStatus { get; set; }
-        [XmlAttribute] public string orderNumber { get; set; }
-        [XmlAttribute] public string pan { get; set; }
-        [XmlAttribute] public long amount { get; set; }
+        [XmlAttribute] public int orderStatus;
+        [XmlAttribute] public string orderNumber;
+        [XmlAttribute] public string pan;
+        [XmlAttribute] public long amount;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderResult : abstractResponse {
-        [XmlAttribute] public string info { get; set; }
-        [XmlAttribute] public string redirect { get; set; }
+        [XmlAttribute] public string info;
+        [XmlAttribute] public string redirect;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderOtherWayResult : abstractResponse {
-        [XmlAttribute] public string info { get; set; }
-        [XmlAttribute] public string redirect { get; set; }
+        [XmlAttribute] public string info;
+        [XmlAttribute] public string redirect;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderCardPresentResult : abstractResponse {
-        [XmlAttribute] public string info { get; set; }
+        [XmlAttribute] public string info;
     }
 
     [XmlType(Namespace="")]
     public class verifyEnrollmentResponse : abstractResponse {
-        [XmlAttribute] public string isEnrolled { get; set; }
+        [XmlAttribute] public string isEnrolled;
     }
 
     [XmlType(Namespace="")]
     public class finishThreeDSResponse : abstractResponse {
-        [XmlAttribute] public string returnUrl { get; set; }
+        [XmlAttribute] public string returnUrl;
     }
 
     [XmlType(Namespace="")]
     public class getLastOrdersForMerchantsResponse : abstractResponse {
-        [XmlElement("orderStatuses")] public getOrderStatusExtendedResponse[] orderStatuses { get; set; }
-        public long totalCount { get; set; }
+        [XmlElement("orderStatuses")] public getOrderStatusExtendedResponse[] orderStatuses;
+        public long totalCount;
     }
 
     [XmlType(Namespace="")]
@@ -346,16 +346,16 @@ namespace TorlafenPaymentService {
 
     [XmlType(Namespace="")]
     public class getOrderStatusExtendedResponse : abstractServiceResponse {
-        [XmlElement("merchantOrderParams")] public serviceParam[] merchantOrderParams { get; set; }
-        [XmlAttribute] public string orderNumber { get; set; }
-        [XmlAttribute] public int orderStatus { get; set; }
-        [XmlAttribute] public int actionCode { get; set; }
-        [XmlAttribute] public long amount { get; set; }
+        [XmlElement("merchantOrderParams")] public serviceParam[] merchantOrderParams;
+        [XmlAttribute] public string orderNumber;
+        [XmlAttribute] public int orderStatus;
+        [XmlAttribute] public int actionCode;
+        [XmlAttribute] public long amount;
     }
 
     [XmlType(Namespace="")]
     public class getBindingsResponse : abstractServiceResponse {
-        [XmlArrayItem("binding", IsNullable=false)] public binding[] bindings { get; set; }
+        [XmlArrayItem("binding", IsNullable=false)] public binding[] bindings;
     }
 
     [XmlType(Namespace="")]
@@ -364,274 +364,274 @@ namespace TorlafenPaymentService {
 
     [XmlType(Namespace="")]
     public class createBindingNoPaymentResponse {
-        public string bindingId { get; set; }
-        public int errorCode { get; set; }
-        public string errorMessage { get; set; }
-        public string maskedPan { get; set; }
+        public string bindingId;
+        public int errorCode;
+        public string errorMessage;
+        public string maskedPan;
     }
 
     [XmlType(Namespace="")]
     public class androidPayPaymentResponse {
-        public bool success { get; set; }
-        public data data { get; set; }
-        public error error { get; set; }
+        public bool success;
+        public data data;
+        public error error;
     }
 
     [XmlType(Namespace="")]
     public class applePayPaymentResponse {
-        public bool success { get; set; }
-        public data data { get; set; }
-        public error error { get; set; }
+        public bool success;
+        public data data;
+        public error error;
     }
 
     [XmlType(Namespace="")]
     public class googlePayResponse {
-        public bool success { get; set; }
-        public data data { get; set; }
-        public error error { get; set; }
+        public bool success;
+        public data data;
+        public error error;
     }
 
     [XmlType(Namespace="")]
     public class samsungPayPaymentResponse {
-        public bool success { get; set; }
-        public data data { get; set; }
-        public error error { get; set; }
+        public bool success;
+        public data data;
+        public error error;
     }
 
     [XmlType(Namespace="")]
     public class recurrentPaymentResponse {
-        public bool success { get; set; }
-        public data data { get; set; }
-        public error error { get; set; }
+        public bool success;
+        public data data;
+        public error error;
     }
 
     [XmlType(Namespace="")]
     public class data {
-        public string orderId { get; set; }
+        public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class error {
-        public string code { get; set; }
-        public string message { get; set; }
+        public string code;
+        public string message;
     }
 
     [XmlType(Namespace="")]
     public class serviceParam {
-        [XmlAttribute] public string name { get; set; }
-        [XmlAttribute] public string value { get; set; }
+        [XmlAttribute] public string name;
+        [XmlAttribute] public string value;
     }
 
     [XmlType(Namespace="")]
     public class binding {
-        [XmlAttribute] public string bindingId { get; set; }
-        [XmlAttribute] public string maskedPan { get; set; }
-        [XmlAttribute] public string expiryDate { get; set; }
-        [XmlAttribute] public string clientId { get; set; }
+        [XmlAttribute] public string bindingId;
+        [XmlAttribute] public string maskedPan;
+        [XmlAttribute] public string expiryDate;
+        [XmlAttribute] public string clientId;
     }
 
     [XmlType(Namespace="")]
     public class orderInfo {
-        [XmlAttribute] public string ordernumber { get; set; }
-        [XmlAttribute] public long amount { get; set; }
-        [XmlAttribute] public string state { get; set; }
+        [XmlAttribute] public string ordernumber;
+        [XmlAttribute] public long amount;
+        [XmlAttribute] public string state;
     }
 
     [XmlType(Namespace="")]
     public class orderParams {
-        public string returnUrl { get; set; }
-        public string failUrl { get; set; }
-        public string clientId { get; set; }
-        [XmlArrayItem("feature")] public string[] features { get; set; }
-        [XmlAttribute] public string merchantOrderNumber { get; set; }
-        [XmlAttribute] public string description { get; set; }
-        [XmlAttribute] public long amount { get; set; }
+        public string returnUrl;
+        public string failUrl;
+        public string clientId;
+        [XmlArrayItem("feature")] public string[] features;
+        [XmlAttribute] public string merchantOrderNumber;
+        [XmlAttribute] public string description;
+        [XmlAttribute] public long amount;
     }
 
     [XmlType(Namespace="")]
     public class orderStatusRequest {
-        [XmlAttribute] public string orderId { get; set; }
+        [XmlAttribute] public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class getOrderStatusExtendedRequest : orderStatusRequest {
-        public string merchantOrderNumber { get; set; }
+        public string merchantOrderNumber;
     }
 
     [XmlType(Namespace="")]
     public class depositOrderParams {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public long depositAmount { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public long depositAmount;
     }
 
     [XmlType(Namespace="")]
     public class reversalOrderParams {
-        [XmlAttribute] public string orderId { get; set; }
+        [XmlAttribute] public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class declineOrderParams {
-        [XmlAttribute] public string orderId { get; set; }
+        [XmlAttribute] public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class refundOrderParams {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public long refundAmount { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public long refundAmount;
     }
 
     [XmlType(Namespace="")]
     public class rawSumRefundRequest {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public string name { get; set; }
-        [XmlAttribute] public long itemAmount { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public string name;
+        [XmlAttribute] public long itemAmount;
     }
 
     [XmlType(Namespace="")]
     public class rawPositionRefundRequest {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public string positionId { get; set; }
-        [XmlAttribute] public long itemAmount { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public string positionId;
+        [XmlAttribute] public long itemAmount;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderParams {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public string year { get; set; }
-        [XmlAttribute] public string month { get; set; }
-        [XmlAttribute] public string pan { get; set; }
-        [XmlAttribute] public string cvc { get; set; }
-        [XmlAttribute] public string cardholderName { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public string year;
+        [XmlAttribute] public string month;
+        [XmlAttribute] public string pan;
+        [XmlAttribute] public string cvc;
+        [XmlAttribute] public string cardholderName;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderBindingParams {
-        [XmlAttribute] public string mdOrder { get; set; }
-        [XmlAttribute] public string bindingId { get; set; }
+        [XmlAttribute] public string mdOrder;
+        [XmlAttribute] public string bindingId;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderCardPresentParams {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public string pan { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public string pan;
     }
 
     [XmlType(Namespace="")]
     public class paymentOrderOtherWayParams {
-        [XmlAttribute] public string orderId { get; set; }
-        [XmlAttribute] public string paymentWay { get; set; }
+        [XmlAttribute] public string orderId;
+        [XmlAttribute] public string paymentWay;
     }
 
     [XmlType(Namespace="")]
     public class finishThreeDSRequest {
-        [XmlAttribute] public string md { get; set; }
-        [XmlAttribute] public string paRes { get; set; }
+        [XmlAttribute] public string md;
+        [XmlAttribute] public string paRes;
     }
 
     [XmlType(Namespace="")]
     public class finishThreeDSVer2Request {
-        [XmlAttribute] public string mdOrder { get; set; }
-        [XmlAttribute] public string threeDSServerTransId { get; set; }
+        [XmlAttribute] public string mdOrder;
+        [XmlAttribute] public string threeDSServerTransId;
     }
 
     [XmlType(Namespace="")]
     public class addParamsRequest {
-        [XmlElement("params")] public serviceParam[] @params { get; set; }
-        [XmlAttribute] public string orderId { get; set; }
+        [XmlElement("params")] public serviceParam[] @params;
+        [XmlAttribute] public string orderId;
     }
 
     [XmlType(Namespace="")]
     public class soapCloseOfdReceiptRequest {
-        [XmlAttribute] public string mdOrder { get; set; }
+        [XmlAttribute] public string mdOrder;
     }
 
     [XmlType(Namespace="")]
     public class loginParams {
-        [XmlAttribute] public string login { get; set; }
-        [XmlAttribute] public string password { get; set; }
+        [XmlAttribute] public string login;
+        [XmlAttribute] public string password;
     }
 
     [XmlType(Namespace="")]
     public class getBindingsRequest {
-        [XmlAttribute] public string clientId { get; set; }
+        [XmlAttribute] public string clientId;
     }
 
     [XmlType(Namespace="")]
     public class getBindingsByCardOrIdRequest {
-        [XmlAttribute] public string pan { get; set; }
-        [XmlAttribute] public string bindingId { get; set; }
+        [XmlAttribute] public string pan;
+        [XmlAttribute] public string bindingId;
     }
 
     [XmlType(Namespace="")]
     public class extendBindingRequest {
-        [XmlAttribute] public string bindingId { get; set; }
-        [XmlAttribute] public string newExpiry { get; set; }
+        [XmlAttribute] public string bindingId;
+        [XmlAttribute] public string newExpiry;
     }
 
     [XmlType(Namespace="")]
     public class createBindingNoPaymentRequest {
-        public string cardholderName { get; set; }
-        public string clientId { get; set; }
-        public string expiryDate { get; set; }
-        public string pan { get; set; }
+        public string cardholderName;
+        public string clientId;
+        public string expiryDate;
+        public string pan;
     }
 
     [XmlType(Namespace="")]
     public class getLastOrdersForMerchantsRequest {
-        public int page { get; set; }
-        public int size { get; set; }
-        public DateTime from { get; set; }
-        public DateTime to { get; set; }
+        public int page;
+        public int size;
+        public DateTime from;
+        public DateTime to;
     }
 
     [XmlType(Namespace="")]
     public class recurrentPaymentRequest {
-        public string orderNumber { get; set; }
-        public string bindingId { get; set; }
-        public long amount { get; set; }
+        public string orderNumber;
+        public string bindingId;
+        public long amount;
     }
 
     [XmlType(Namespace="")]
     public class applePayPaymentRequest {
-        public string merchant { get; set; }
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
+        public string merchant;
+        public string orderNumber;
+        public string paymentToken;
     }
 
     [XmlType(Namespace="")]
     public class samsungPayPaymentRequest {
-        public string merchant { get; set; }
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
+        public string merchant;
+        public string orderNumber;
+        public string paymentToken;
     }
 
     [XmlType(Namespace="")]
     public class applePayDirectPaymentRequest {
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
+        public string orderNumber;
+        public string paymentToken;
     }
 
     [XmlType(Namespace="")]
     public class googlePayRequest {
-        public string merchant { get; set; }
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
-        public long amount { get; set; }
+        public string merchant;
+        public string orderNumber;
+        public string paymentToken;
+        public long amount;
     }
 
     [XmlType(Namespace="")]
     public class androidPayPaymentRequest {
-        public string merchant { get; set; }
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
-        public long amount { get; set; }
+        public string merchant;
+        public string orderNumber;
+        public string paymentToken;
+        public long amount;
     }
 
     [XmlType(Namespace="")]
     public class googlePayDirectRequest {
-        public string orderNumber { get; set; }
-        public string paymentToken { get; set; }
-        public long amount { get; set; }
+        public string orderNumber;
+        public string paymentToken;
+        public long amount;
     }
 
     [MessageContract(WrapperName="getLastOrders", WrapperNamespace="http://engine.paymentgate.ru/webservices/merchant", IsWrapped=true)]
