@@ -1,7 +1,6 @@
 // Registers an order through MerchantServiceClient and reads its status back.
 // Usage: dotnet run --project examples/Checkout -- <merchant-ws address> [order number] [amount]
 using System;
-using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel.Security;
 using TorlafenPaymentService;
 
@@ -11,11 +10,8 @@ var amount = args.Length > 2 ? long.Parse(args[2]) : 1000;
 
 var client = new MerchantServiceClient(MerchantServiceClient.EndpointConfiguration.MerchantServiceImplPort, address);
 // For the stand-in gateway (stubs/PaymentGate) only: it serves a self-signed certificate, so accept any.
-client.ClientCredentials.ServiceCertificate.SslCertificateAuthentication = new X509ServiceCertificateAuthentication
-{
-    CertificateValidationMode = X509CertificateValidationMode.None,
-    RevocationMode = X509RevocationMode.NoCheck
-};
+client.ClientCredentials.ServiceCertificate.SslCertificateAuthentication
+    = new X509ServiceCertificateAuthentication { CertificateValidationMode = X509CertificateValidationMode.None };
 
 var registered = client.registerOrder(new orderParams { merchantOrderNumber = number, amount = amount, returnUrl = "https://shop.example/ok" });
 if (registered.errorCode != 0)

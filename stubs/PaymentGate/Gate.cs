@@ -97,7 +97,7 @@ public class Gate
         var p = op.Elements().FirstOrDefault();
         string A(string n) => (string)p?.Attribute(n);
         string E(string n) => (string)p?.Element(n);
-        long L(string n) => long.TryParse(A(n) ?? E(n), out var v) ? v : 0;
+        long L(string n) => long.TryParse(n, out var v) ? v : 0;
         var id = A("orderId") ?? A("mdOrder") ?? A("md") ?? (name.StartsWith("update") ? p?.Value : null);
         Orders.TryGetValue(id ?? "", out var o);
         if (name == "getOrderStatusExtended" && o == null) o = Orders.Values.FirstOrDefault(x => x.Number == E("merchantOrderNumber"));
@@ -110,8 +110,8 @@ public class Gate
         switch (name)
         {
             case "registerOrder" or "registerOrderPreAuth":
-                if (L("amount") == 0) return R(4, "Amount is empty");
-                var made = Register(A("merchantOrderNumber"), L("amount"));
+                if (L(A("amount")) == 0) return R(4, "Amount is empty");
+                var made = Register(A("merchantOrderNumber"), L(A("amount")));
                 if (made == null) return R(1, "Order number already registered");
                 (made.Redirect, made.ClientId) = (E("failUrl") ?? E("returnUrl") ?? "", E("clientId"));
                 return R(0, null, new XElement("formUrl", $"{site}/payment/merchants/pay?mdOrder={made.Id}"), new XAttribute("orderId", made.Id));
@@ -125,7 +125,7 @@ public class Gate
                     new XAttribute("ordernumber", x.Number ?? ""), new XAttribute("amount", x.Amount), new XAttribute("state", States[x.Status]))));
             case "getLastOrdersForMerchants":
                 var span = Span(E("from"), E("to")).ToList();
-                int page = (int)L("page"), size = (int)L("size");
+                int page = (int)L(E("page")), size = (int)L(E("size"));
                 return R(0, null, span.Skip(page * size).Take(size).Select(x => new XElement("orderStatuses", new XAttribute("errorCode", 0), Extended(x))),
                     new XElement("totalCount", span.Count));
             case "paymentOrder" or "paymentOrderCardPresent" or "paymentOrderBinding" or "paymentOrderOtherWay":
@@ -144,14 +144,15 @@ public class Gate
                 return R(2, "Authentication declined", new XAttribute("returnUrl", o.Redirect));
             case "applePay" or "applePayDirect" or "googlePay" or "googlePayDirect" or "samsungPay" or "androidPay" or "recurrentPayment":
                 if (name == "recurrentPayment" && card?.Bound != true) return Wallet(2, "Unknown or unbound card");
-                var paid = Register(E("orderNumber"), L("amount"));
+                var paid = Register(E("orderNumber"), L(E("amount")));
                 if (paid == null) return Wallet(1, "Order number already registered");
                 paid.ActionCode = 2;
                 return Wallet(2, Declined, paid.Id);
             case "depositOrder":
                 if (Check(1) is { } notApproved) return notApproved;
-                if (L("depositAmount") > o.Amount) return R(5, "Wrong amount");
-                (o.Status, o.Deposited) = (2, L("depositAmount") == 0 ? o.Amount : L("depositAmount"));
+                var deposit = L(A("depositAmount"));
+                if (deposit > o.Amount) return R(5, "Wrong amount");
+                (o.Status, o.Deposited) = (2, deposit == 0 ? o.Amount : deposit);
                 return R(0);
             case "reverseOrder":
                 return Check(1, 2) ?? Set(3);
@@ -159,7 +160,7 @@ public class Gate
                 return Check(0) ?? Set(6);
             case "refundOrder" or "processRawSumOrderRefund" or "processRawPositionOrderRefund":
                 if (Check(2, 4) is { } notDeposited) return notDeposited;
-                var amount = L("refundAmount") + L("itemAmount");
+                var amount = L(A("refundAmount")) + L(A("itemAmount"));
                 if (amount > o.Deposited - o.Refunded) return R(5, "Wrong amount");
                 (o.Refunded, o.Status) = (o.Refunded + amount, 4);
                 return R(0);

@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Security.Cryptography.X509Certificates;
 using System.ServiceModel.Security;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
@@ -36,11 +35,8 @@ namespace TorlafenPaymentService.Tests
         {
             this.gate = gate;
             client = new MerchantServiceClient(MerchantServiceClient.EndpointConfiguration.MerchantServiceImplPort, gate.Address);
-            client.ClientCredentials.ServiceCertificate.SslCertificateAuthentication = new X509ServiceCertificateAuthentication
-            {
-                CertificateValidationMode = X509CertificateValidationMode.None,
-                RevocationMode = X509RevocationMode.NoCheck
-            };
+            client.ClientCredentials.ServiceCertificate.SslCertificateAuthentication
+                = new X509ServiceCertificateAuthentication { CertificateValidationMode = X509CertificateValidationMode.None };
         }
 
         private static string Number() => Guid.NewGuid().ToString("N");
