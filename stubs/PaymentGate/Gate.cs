@@ -97,7 +97,7 @@ public class Gate
         var p = op.Elements().FirstOrDefault();
         string A(string n) => (string)p?.Attribute(n);
         string E(string n) => (string)p?.Element(n);
-        long L(string n) => long.TryParse(n, out var v) ? v : 0;
+        long L(string value) => long.TryParse(value, out var v) ? v : 0;
         var id = A("orderId") ?? A("mdOrder") ?? A("md") ?? (name.StartsWith("update") ? p?.Value : null);
         Orders.TryGetValue(id ?? "", out var o);
         if (name == "getOrderStatusExtended" && o == null) o = Orders.Values.FirstOrDefault(x => x.Number == E("merchantOrderNumber"));
