@@ -23,7 +23,6 @@ namespace TorlafenPaymentService.Tests
         }
 
         public Task DisposeAsync() => app.StopAsync();
-
     }
 
     public class MerchantServiceClientTests : IClassFixture<GateFixture>
